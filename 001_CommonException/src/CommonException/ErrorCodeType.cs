@@ -1,0 +1,10 @@
+namespace Pritatro.Common.CustomException
+{
+    public enum ErrorCodeType
+    {
+        Common,
+        Cps2AllPacs,
+        Pcr,
+        Astro
+    }
+}
