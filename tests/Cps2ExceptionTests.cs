@@ -82,6 +82,11 @@ namespace Pritatro.Tests
             Assert.Equal((ex.ErrorCode, ex.ResourceId, ex.Message), (back.ErrorCode, back.ResourceId, back.Message));
             Assert.Equal(new[] { "a", "b" }, back.Parameters);
             Assert.NotNull(back.CommonException);
+
+            stream = new MemoryStream();
+            serializer.WriteObject(stream, new Cps2Exception(Cps2ErrorCodes.CPS2_Validate_Fields_Failure, new CommonException(CommonErrorCode.ValidateFieldsFailure)));
+            stream.Position = 0;
+            Assert.Equal(CommonErrorCode.ValidateFieldsFailure, ((Cps2Exception)serializer.ReadObject(stream)).CommonException.ErrorCode);
         }
     }
 }

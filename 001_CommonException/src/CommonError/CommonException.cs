@@ -24,7 +24,9 @@ namespace Pritatro.Common.CustomException
 
         private CommonException(SerializationInfo info, StreamingContext context) :
         base(info, context)
-        { }
+        {
+            errorCode = (CommonErrorCode)info.GetValue("ErrorID1", typeof(CommonErrorCode));
+        }
 
         public CommonException(CommonErrorCode errorID, System.Exception systemException)
             : base(systemException.Message, systemException)
